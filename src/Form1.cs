@@ -55,6 +55,13 @@ namespace Beat_Saber_Maker
             this.Text = "XBeat: " + Nombre + " by " + Autor;
         }
 
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // The player reports each change of state to the form, starting with the song opened here.
+            MP.PlayStateChange += MP_PlayStateChange;
+            MP.URL = Camino + @"\Song.ogg";
+        }
+
         private void MP_PlayStateChange(int NewState)
         {
             label1.Text = $"State: {MP.playState}".Replace("wmpps", "");
@@ -442,13 +449,18 @@ namespace Beat_Saber_Maker
         }
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A click on a column header has no note to go to.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             // Stopping first keeps timer1 from moving the position away from the clicked note.
             bStop_Click(sender, e);
-            // Reads the first selected cell; with full-row selection this is the Posicion column
-            // holding the note time.
-            trackPosiscion.Value = Convert.ToDecimal(dataGridView1.SelectedCells[0].Value);
+            // Reads the Posicion cell of the clicked row, which holds the note time; the selection
+            // may not have moved to that row yet.
+            trackPosiscion.Value = Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells["Posicion"].Value);
             // Convert.ToInt32 rounds the time to the nearest second for the trackbar.
-            trackBar1.Value = Convert.ToInt32(dataGridView1.SelectedCells[0].Value);
+            trackBar1.Value = Convert.ToInt32(dataGridView1.Rows[e.RowIndex].Cells["Posicion"].Value);
             MostrarCajasRojas();
             MostrarCajasAzules();
         }
