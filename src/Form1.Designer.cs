@@ -252,6 +252,7 @@ namespace Beat_Saber_Maker
             this.Posicion,
             this.Rojo,
             this.Azul});
+            this.dataGridView1.Enabled = false;
             this.dataGridView1.Location = new System.Drawing.Point(572, 63);
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Name = "dataGridView1";

@@ -60,6 +60,20 @@ namespace Beat_Saber_Maker
             // The player reports each change of state to the form, starting with the song opened here.
             MP.PlayStateChange += MP_PlayStateChange;
             MP.URL = Camino + @"\Song.ogg";
+            // Notes saved by Export or on close come back in the same "position:red:blue" lines.
+            if (File.Exists(Camino + @"\claves.txt"))
+            {
+                foreach (string linea in File.ReadAllLines(Camino + @"\claves.txt"))
+                {
+                    string[] partes = linea.Split(':');
+                    misClaves.Add(new Claves(decimal.Parse(partes[0]), int.Parse(partes[1]), int.Parse(partes[2]), true));
+                }
+                misClaves.Sort();
+                for (int x = 0; x < misClaves.Count; x++)
+                {
+                    dataGridView1.Rows.Add(misClaves[x].Posicion, misClaves[x].Rojo == -1 ? null : ((Rotacion)misClaves[x].Rojo).ToString(), misClaves[x].Azul == -1 ? null : ((Rotacion)misClaves[x].Azul).ToString());
+                }
+            }
         }
 
         private void MP_PlayStateChange(int NewState)

@@ -299,5 +299,18 @@ namespace NoteEditor.Tests
             Formulario.Close();
             Assert.Equal(new[] { $"{1m}:0:-1" }, File.ReadAllLines(claves));
         }
+
+        [Fact]
+        public void ReabrirCargaLasNotasGuardadas()
+        {
+            File.WriteAllLines(Path.Combine(Carpeta, "claves.txt"), new[] { $"{2.5m}:-1:3", $"{0.5m}:1:-1", $"{1.25m}:0:2" });
+            Abrir();
+            Assert.Equal(new[] { $"{0.5m} Left ", $"{1.25m} Up Down", $"{2.5m}  Right" }, Filas());
+
+            Clic("bPlay");
+            ClicFila(0);
+            Tecla(Keys.L);
+            Assert.Equal(new[] { $"{0.5m} Left Right", $"{1.25m} Up Down", $"{2.5m}  Right" }, Filas());
+        }
     }
 }
