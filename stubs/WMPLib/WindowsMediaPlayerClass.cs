@@ -1,6 +1,5 @@
 // Stand-in for the media player that the editor drives: it plays no sound. Setting URL reads the
 // Ogg Vorbis file's length; play, pause, stop and the position run on a clock of their own.
-using System;
 using System.Diagnostics;
 using NVorbis;
 
