@@ -473,8 +473,8 @@ namespace Beat_Saber_Maker
             // Reads the Posicion cell of the clicked row, which holds the note time; the selection
             // may not have moved to that row yet.
             trackPosiscion.Value = Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells["Posicion"].Value);
-            // Convert.ToInt32 rounds the time to the nearest second for the trackbar.
-            trackBar1.Value = Convert.ToInt32(dataGridView1.Rows[e.RowIndex].Cells["Posicion"].Value);
+            // The trackbar takes the whole second, cut as timer1 cuts it: rounding up could pass its maximum.
+            trackBar1.Value = (int)Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells["Posicion"].Value);
             MostrarCajasRojas();
             MostrarCajasAzules();
         }

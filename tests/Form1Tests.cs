@@ -143,7 +143,7 @@ namespace NoteEditor.Tests
             Esperar(1200);
             Assert.Equal("Pause", Buscar<Button>("bPlay").Text);
             Assert.Equal("State: Playing", Estado);
-            Assert.Equal($"/ {3.0:n4}", Buscar<Label>("labelTiempo").Text);
+            Assert.Equal($"/ {3.6:n4}", Buscar<Label>("labelTiempo").Text);
             Assert.InRange(Posicion, 1m, 2m);
             Assert.Equal(1, Buscar<TrackBar>("trackBar1").Value);
 
@@ -215,6 +215,8 @@ namespace NoteEditor.Tests
         [Fact]
         public void ClicEnUnaFilaVaASuNota()
         {
+            // The song lasts 3.6 s: a note in its last half second rounds past the trackbar's whole seconds.
+            File.WriteAllLines(Path.Combine(Carpeta, "claves.txt"), new[] { $"{3.5m}:1:-1" });
             Abrir();
             Colocar(0, Keys.W);
             Colocar(1, Keys.I);
@@ -226,6 +228,11 @@ namespace NoteEditor.Tests
             Assert.Equal(2m, Posicion);
             Assert.True(Visible("RojoAbajo"));
             Assert.False(Visible("RojoArriba"));
+
+            ClicFila(3);
+            Assert.Equal(3.5m, Posicion);
+            Assert.Equal(3, Buscar<TrackBar>("trackBar1").Value);
+            Assert.True(Visible("RojoIzquierdo"));
         }
 
         [Fact]
