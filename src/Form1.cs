@@ -474,7 +474,7 @@ namespace Beat_Saber_Maker
             // may not have moved to that row yet.
             trackPosiscion.Value = Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells["Posicion"].Value);
             // The trackbar takes the whole second, cut as timer1 cuts it: rounding up could pass its maximum.
-            trackBar1.Value = (int)Convert.ToDecimal(dataGridView1.Rows[e.RowIndex].Cells["Posicion"].Value);
+            trackBar1.Value = (int)trackPosiscion.Value;
             MostrarCajasRojas();
             MostrarCajasAzules();
         }
